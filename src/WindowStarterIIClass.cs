@@ -5,10 +5,10 @@ namespace ScInterop
     
     
     /// <summary>
-    /// TypeLibType 2 marks this as a creatable coclass. ClassInterfaceType.None means calls go
-    /// through the implemented interfaces rather than a generated class interface.
+    /// TypeLibTypeFlags.FCanCreate marks this as a creatable coclass. ClassInterfaceType.None
+    /// means calls go through the implemented interfaces rather than a generated class interface.
     /// </summary>
-    [TypeLibType(2)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [GuidAttribute("BE84FD88-6AF8-44E7-80F0-C1ACD5CF21F7")]
     [ClassInterface(ClassInterfaceType.None)]
     [ComImport()]
