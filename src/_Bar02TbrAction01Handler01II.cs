@@ -14,7 +14,7 @@ namespace ScInterop
     public interface _Bar02TbrAction01Handler01II
     {
         /// <summary>
-        /// Beg is paired with End for the same FunctionId. The shown code does not enforce this
+        /// Beg is paired with End for the same FunctionId. Nothing on this side enforces this
         /// pairing.
         /// </summary>
         [DispId(1610809344)]
