@@ -58,8 +58,7 @@ namespace ScInterop.Stubs
                 .GetField("hashtable", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
             foreach (var type in typeof(WindowStarterIIClass).Assembly.GetTypes().Where(t => t.IsClass && t.IsImport))
             {
-                var className = type.Name;
-                table[type] = new ObjectCreationDelegate(aggregator => Marshal.GetIUnknownForObject(new ComponentStandIn(className)));
+                table[type] = new ObjectCreationDelegate(aggregator => Marshal.GetIUnknownForObject(new ComponentStandIn(type.Name)));
             }
         }
 
